@@ -15,7 +15,6 @@ public class config  {
     /// </summary>
     public static string AF_PATH = "/android/";
 
-    public static string PlatAsset = config.serverRes + "data/android/";
 
     public static bool SongShen = false;
 
@@ -52,4 +51,5 @@ public class config  {
 
     //图片 音频 prefab 资源
 	  public static string serverRes = "http://cdn.studio.example/res16/";
+    public static string PlatAsset = config.serverRes + "data/android/";
 }

@@ -10,6 +10,11 @@ public class ConfigTests  {
     }
 
     [Fact]
+    public void PlatAssetSitsUnderServerRes() {
+        Assert.Equal(config.serverRes + "data/android/", config.PlatAsset);
+    }
+
+    [Fact]
     public void LoginUrlHostIsServerIP() {
         Assert.Equal(config.serverIP, new Uri(config.server).Host);
     }
